@@ -3,6 +3,8 @@ using Microsoft.Windows.Design.Metadata;
 using Syncfusion.Windows.PdfViewer;
 using System;
 
+[assembly: ProvideMetadata(typeof(Syncfusion.PdfViewer.WPF.VisualStudio.Design.Metadata))]
+
 namespace Syncfusion.PdfViewer.WPF.VisualStudio.Design
 {
     class Metadata : IProvideAttributeTable
