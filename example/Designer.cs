@@ -17,7 +17,7 @@ namespace Example
 
         public static bool IsBrowsable(AttributeTable table, Type type)
         {
-            return table.GetCustomAttributes(type).OfType<ToolboxBrowsableAttribute>().Single().Browsable;
+            return (table.GetCustomAttributes(type).OfType<ToolboxBrowsableAttribute>().LastOrDefault() ?? ToolboxBrowsableAttribute.Yes).Browsable;
         }
 
         static void Main()
